@@ -225,7 +225,7 @@ namespace CmdLineEditer
             XmlElement elmSetting = xmlDoc.CreateElement("setting"); //创建子节点1 - "设置"
             elmSetting.SetAttribute("id", id);  //设置1
             XmlElement elmSetNode = xmlDoc.CreateElement("used");   //创建使能
-            elmSetNode.InnerText = "1";                         //0-不使能，1-使能
+            elmSetNode.InnerText = use;                         //0-不使能，1-使能
             elmSetting.AppendChild(elmSetNode);         //将节点添加到设置中
 
             elmSetNode = xmlDoc.CreateElement("len");   //创建帧长定义 1 or 2 bytes

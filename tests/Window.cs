@@ -63,7 +63,7 @@ namespace CmdLineEditer.Tests
 
         /// <summary>
         /// Clicks a button; each dialog that the click opens gets the next answer, in order, and
-        /// every answer must be used.
+        /// every answer must be used. A dialog beyond them is closed.
         /// </summary>
         public void Click(string button, params Action<Form>[] answers)
         {
@@ -78,7 +78,7 @@ namespace CmdLineEditer.Tests
                     return;
                 }
                 answered = dialog;
-                (queue.Count > 0 ? queue.Dequeue() : Cancel)(dialog);
+                (queue.Count > 0 ? queue.Dequeue() : f => f.Close())(dialog);
             };
             timer.Start();
             this.Get<Button>(button).PerformClick();
@@ -98,12 +98,18 @@ namespace CmdLineEditer.Tests
             dialog.CancelButton.PerformClick();
         }
 
-        /// <summary>Types a path into a file dialog's name box and opens it.</summary>
+        /// <summary>
+        /// Types a file's folder into a file dialog's name box and opens it, then its name; Mono's
+        /// dialog wants the folder first when the one it remembers is gone.
+        /// </summary>
         public static Action<Form> File(string path)
         {
             return dialog =>
             {
-                dialog.Controls.OfType<ComboBox>().Single(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                ComboBox name = dialog.Controls.OfType<ComboBox>().Single(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown);
+                name.Text = Path.GetDirectoryName(path);
+                dialog.AcceptButton.PerformClick();
+                name.Text = Path.GetFileName(path);
                 dialog.AcceptButton.PerformClick();
             };
         }
