@@ -8,6 +8,8 @@ namespace CmdLineEditer.Tests
 
     public class WindowTests
     {
+        private static readonly string[] FrameFields = { "textBoxFrameHead", "textBoxFrameEnd", "textBoxFrameHeadFile", "textBoxFrameEndFile" };
+
         [Fact]
         public void StartShowsEmptyWindowWithNavigationOff()
         {
@@ -44,7 +46,7 @@ namespace CmdLineEditer.Tests
                     Assert.True(w.Checked("checkBoxHexLine" + l));
                     Assert.Equal("12 34 56", w.Text("textBoxDataLine" + l));
                 }
-                Assert.Equal(new[] { "5A", "5A", "123456", "7890AB" }, new[] { "textBoxFrameHead", "textBoxFrameEnd", "textBoxFrameHeadFile", "textBoxFrameEndFile" }.Select(w.Text));
+                Assert.Equal(new[] { "5A", "5A", "123456", "7890AB" }, FrameFields.Select(w.Text));
                 Assert.Equal("第1页", w.Text("labelNowPageNum"));
                 Assert.Equal("共1页", w.Text("labelTotalPages"));
                 w.AssertNavigation(false, false, true, true);
@@ -101,7 +103,7 @@ namespace CmdLineEditer.Tests
                 w.AssertPage(1, 3);
                 Assert.True(w.Checked("checkBoxFrameUsed"));
                 Assert.True(w.Get<RadioButton>("radioButtonFrameLen2Byte").Checked);
-                Assert.Equal(new[] { "AA", "BB", "0A0B", "0C" }, new[] { "textBoxFrameHead", "textBoxFrameEnd", "textBoxFrameHeadFile", "textBoxFrameEndFile" }.Select(w.Text));
+                Assert.Equal(new[] { "AA", "BB", "0A0B", "0C" }, FrameFields.Select(w.Text));
                 w.AssertNavigation(false, false, true, true);
                 Assert.True(w.Enabled("BtnNewPage"));
                 Assert.True(w.Enabled("BtnSaveNowPage"));
@@ -268,7 +270,7 @@ namespace CmdLineEditer.Tests
                 Assert.Equal("no|1|0102|5a|a5|ff|yes", Setting(path));
 
                 w.Open(path);
-                Assert.Equal(new[] { "5A", "A5", "0102", "FF" }, new[] { "textBoxFrameHead", "textBoxFrameEnd", "textBoxFrameHeadFile", "textBoxFrameEndFile" }.Select(w.Text));
+                Assert.Equal(new[] { "5A", "A5", "0102", "FF" }, FrameFields.Select(w.Text));
                 Assert.True(w.Checked("checkBoxOnlyUseEndFill"));
                 Assert.True(w.Get<RadioButton>("radioButtonFrameLen1Byte").Checked);
 
