@@ -67,6 +67,7 @@ namespace CmdLineEditer
             this.BtnLastPage.Enabled = false;
             this.BtnNewPage.Enabled = false;
             this.BtnSaveNowPage.Enabled = false;
+            this.BtnSaveFrameCtl.Enabled = false;
             this.checkBoxAutoSave.Enabled = false;
             this.checkBoxCmdNameNotDefine1.Enabled = false;
             this.checkBoxCmdNameNotDefine2.Enabled = false;
@@ -547,12 +548,20 @@ namespace CmdLineEditer
             
             XmlDocument xmlDoc = new XmlDocument();
             xmlDoc.XmlResolver = null;
-            xmlDoc.Load(CurrentStdCmdlineFilePath);
+            try
+            {
+                xmlDoc.Load(CurrentStdCmdlineFilePath);
+            }
+            catch (XmlException)
+            {
+                return false;
+            }
             XmlNodeList xmlnode;
             XmlNode rootNode = xmlDoc.DocumentElement;
         
             // Absolute paths are evaluated from the document root. Loading fails with false only
-            // when a userdata element carries a name other than "cmdline".
+            // when the file is not well-formed XML or a userdata element carries a name other
+            // than "cmdline".
             xmlnode = rootNode.SelectNodes("/userdata");
             foreach (XmlNode node in xmlnode)
             {
@@ -1052,6 +1061,7 @@ namespace CmdLineEditer
                             this.BtnLastPage.Enabled = true;
                             this.BtnNewPage.Enabled = true;
                             this.BtnSaveNowPage.Enabled = true;
+                            this.BtnSaveFrameCtl.Enabled = true;
                         }
                     }
                     Console.WriteLine(CurrentStdCmdlineFilePath);
@@ -1452,6 +1462,7 @@ namespace CmdLineEditer
                     this.BtnLastPage.Enabled = true;
                     this.BtnNewPage.Enabled = true;
                     this.BtnSaveNowPage.Enabled = true;
+                    this.BtnSaveFrameCtl.Enabled = true;
                 }
                 else
                 {

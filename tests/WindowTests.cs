@@ -20,6 +20,7 @@ namespace CmdLineEditer.Tests
                 w.AssertNavigation(false, false, false, false);
                 Assert.False(w.Enabled("BtnNewPage"));
                 Assert.False(w.Enabled("BtnSaveNowPage"));
+                Assert.False(w.Enabled("BtnSaveFrameCtl"));
                 Assert.Equal("第0页", w.Text("labelNowPageNum"));
                 Assert.Equal("共0页", w.Text("labelTotalPages"));
             }
@@ -52,6 +53,7 @@ namespace CmdLineEditer.Tests
                 w.AssertNavigation(false, false, true, true);
                 Assert.True(w.Enabled("BtnNewPage"));
                 Assert.True(w.Enabled("BtnSaveNowPage"));
+                Assert.True(w.Enabled("BtnSaveFrameCtl"));
                 Assert.Empty(w.Messages);
             }
         }
@@ -107,6 +109,7 @@ namespace CmdLineEditer.Tests
                 w.AssertNavigation(false, false, true, true);
                 Assert.True(w.Enabled("BtnNewPage"));
                 Assert.True(w.Enabled("BtnSaveNowPage"));
+                Assert.True(w.Enabled("BtnSaveFrameCtl"));
                 Assert.Empty(w.Messages);
             }
         }
@@ -120,11 +123,15 @@ namespace CmdLineEditer.Tests
                 w.Click("BtnOpenCfgFile", Window.Cancel);
                 Assert.Equal(w.Dir + @"\", w.Text("textBoxCmdFilePath"));
                 w.Click("BtnOpenCfgFile", Window.File(path), w.Ok);
-                Assert.Equal(new[] { "打开失败 此文件不是命令行配置文件" }, w.Messages);
+                string ini = Path.Combine(w.Dir, "port.ini");
+                File.WriteAllText(ini, "baud=9600");
+                w.Click("BtnOpenCfgFile", Window.File(ini), w.Ok);
+                Assert.Equal(new[] { "打开失败 此文件不是命令行配置文件", "打开失败 此文件不是命令行配置文件" }, w.Messages);
                 Assert.Equal("第0页", w.Text("labelNowPageNum"));
                 Assert.Equal("", w.Text("textBoxNameLine1"));
                 w.AssertNavigation(false, false, false, false);
                 Assert.False(w.Enabled("BtnSaveNowPage"));
+                Assert.False(w.Enabled("BtnSaveFrameCtl"));
             }
         }
 
