@@ -559,10 +559,14 @@ namespace CmdLineEditer
             XmlNodeList xmlnode;
             XmlNode rootNode = xmlDoc.DocumentElement;
         
-            // Absolute paths are evaluated from the document root. Loading fails with false only
-            // when the file is not well-formed XML or a userdata element carries a name other
-            // than "cmdline".
+            // Absolute paths are evaluated from the document root. Loading fails with false when
+            // the file is not well-formed XML, its root is not userdata, or userdata carries a
+            // name other than "cmdline".
             xmlnode = rootNode.SelectNodes("/userdata");
+            if (xmlnode.Count == 0)
+            {
+                return false;
+            }
             foreach (XmlNode node in xmlnode)
             {
                 XmlElement nodeElement = (XmlElement)node;

@@ -126,7 +126,10 @@ namespace CmdLineEditer.Tests
                 string ini = Path.Combine(w.Dir, "port.ini");
                 File.WriteAllText(ini, "baud=9600");
                 w.Click("BtnOpenCfgFile", Window.File(ini), w.Ok);
-                Assert.Equal(new[] { "打开失败 此文件不是命令行配置文件", "打开失败 此文件不是命令行配置文件" }, w.Messages);
+                string config = Path.Combine(w.Dir, "config.xml");
+                File.WriteAllText(config, "<config><port>COM1</port></config>");
+                w.Click("BtnOpenCfgFile", Window.File(config), w.Ok);
+                Assert.Equal(Enumerable.Repeat("打开失败 此文件不是命令行配置文件", 3), w.Messages);
                 Assert.Equal("第0页", w.Text("labelNowPageNum"));
                 Assert.Equal("", w.Text("textBoxNameLine1"));
                 w.AssertNavigation(false, false, false, false);
