@@ -192,6 +192,12 @@ namespace CmdLineEditer.Tests
             Assert.Equal(new[] { first, prev, next, last }, new[] { "BtnFirstPage", "BtnPrePage", "BtnNextPage", "BtnLastPage" }.Select(this.Enabled));
         }
 
+        /// <summary>The new-page and both save buttons are on only while a file is loaded.</summary>
+        public void AssertFileButtons(bool on)
+        {
+            Assert.Equal(new[] { on, on, on }, new[] { "BtnNewPage", "BtnSaveNowPage", "BtnSaveFrameCtl" }.Select(this.Enabled));
+        }
+
         public void Dispose()
         {
             this.Form.Dispose();

@@ -18,9 +18,7 @@ namespace CmdLineEditer.Tests
                 Assert.Equal("命令行管理器V1.1", w.Form.Text);
                 Assert.Equal(w.Dir + @"\", w.Text("textBoxCmdFilePath"));
                 w.AssertNavigation(false, false, false, false);
-                Assert.False(w.Enabled("BtnNewPage"));
-                Assert.False(w.Enabled("BtnSaveNowPage"));
-                Assert.False(w.Enabled("BtnSaveFrameCtl"));
+                w.AssertFileButtons(false);
                 Assert.Equal("第0页", w.Text("labelNowPageNum"));
                 Assert.Equal("共0页", w.Text("labelTotalPages"));
             }
@@ -51,9 +49,7 @@ namespace CmdLineEditer.Tests
                 Assert.Equal("第1页", w.Text("labelNowPageNum"));
                 Assert.Equal("共1页", w.Text("labelTotalPages"));
                 w.AssertNavigation(false, false, true, true);
-                Assert.True(w.Enabled("BtnNewPage"));
-                Assert.True(w.Enabled("BtnSaveNowPage"));
-                Assert.True(w.Enabled("BtnSaveFrameCtl"));
+                w.AssertFileButtons(true);
                 Assert.Empty(w.Messages);
             }
         }
@@ -107,9 +103,7 @@ namespace CmdLineEditer.Tests
                 Assert.True(w.Get<RadioButton>("radioButtonFrameLen2Byte").Checked);
                 Assert.Equal(new[] { "AA", "BB", "0A0B", "0C" }, FrameFields.Select(w.Text));
                 w.AssertNavigation(false, false, true, true);
-                Assert.True(w.Enabled("BtnNewPage"));
-                Assert.True(w.Enabled("BtnSaveNowPage"));
-                Assert.True(w.Enabled("BtnSaveFrameCtl"));
+                w.AssertFileButtons(true);
                 Assert.Empty(w.Messages);
             }
         }
